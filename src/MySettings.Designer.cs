@@ -34,3 +34,13 @@ namespace Test.My {
         private static MySettings defaultInstance = ((MySettings)(global::System.Configuration.ApplicationSettingsBase.Synchronized(new MySettings())));
     }
 }
+
+namespace Test.My {
+    internal static class MySettingsProperty {
+        internal static global::Test.My.MySettings Settings {
+            get {
+                return global::Test.My.MySettings.Default;
+            }
+        }
+    }
+}
